@@ -102,4 +102,37 @@ namespace Torvirix.VendorLibrary.PCEHR.GetIndividualDetailsView
 
         private bool accessConditionsFieldSpecified;
     }
+
+    [Serializable()]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://ns.electronichealth.net.au/pcehr/xsd/common/CommonCoreElements/1.0")]
+    public enum accessConditionsTypeAccessLevel
+    {
+        Self,
+        General,
+        Limited,
+    }
+
+    [Serializable()]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://ns.electronichealth.net.au/pcehr/xsd/common/CommonCoreElements/1.0")]
+    public enum accessConditionsTypeAccessPermission
+    {
+        Permit,
+        Deny,
+    }
+
+    [Serializable()]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://ns.electronichealth.net.au/pcehr/xsd/common/CommonCoreElements/1.0")]
+    public enum accessConditionsTypeAccessConditions
+    {
+        OpenAccess,
+        AccessRevoked,
+        PACAccess,
+        PACXAccess,
+        EmergencyAccess,
+        LocalConsentAccess,
+        AuthorisedRepresentativeAccess,
+        NominatedRepresentativeAccess,
+        IncorrectCode,
+        LocalConsentAccessDenied,
+    }
 }

@@ -351,4 +351,13 @@ namespace Torvirix.VendorLibrary.PCEHR.GetIndividualDetailsView
 
         private string internationalAddressLineField;
     }
+
+    [Serializable()]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://ns.electronichealth.net.au/pcehr/xsd/common/CommonCoreElements/1.0")]
+    public enum addressTypeType
+    {
+        International,
+        AustralianStreet,
+        AustralianPostal,
+    }
 }
