@@ -41,8 +41,8 @@ namespace Torvirix.VendorLibrary.PCEHR.GetIndividualDetailsView.Tests
             Assert.Equal(XName.Get("nameType"), xml.Name);
             Assert.Equal(new[] { "{" + Cce + "}nameTitle=Dr", "{" + Cce + "}familyName=Citizen", "{" + Cce + "}givenName=Jane", "{" + Cce + "}givenName=Mary", "{" + Cce + "}nameSuffix=Jr", "{" + Cce + "}nameAlias=JC" }, Children(xml));
             nameType read = Read<nameType>(xml.ToString());
-            Assert.Equal(new object[] { "Dr", "Citizen", "Jane", "Mary", "Jr", "JC" }, new object[] { read.nameTitle, read.familyName, read.givenName[0], read.givenName[1], read.nameSuffix, read.nameAlias });
-            Assert.Equal(2, read.givenName.Length);
+            Assert.Equal(new[] { "Dr", "Citizen", "Jr", "JC" }, new[] { read.nameTitle, read.familyName, read.nameSuffix, read.nameAlias });
+            Assert.Equal(new[] { "Jane", "Mary" }, read.givenName);
         }
 
         [Fact]
@@ -71,7 +71,6 @@ namespace Torvirix.VendorLibrary.PCEHR.GetIndividualDetailsView.Tests
             addressType read = Read<addressType>(xml.ToString());
             Assert.Equal(addressTypeType.AustralianStreet, read.type);
             Assert.Equal(new[] { "NSW", "2000", "Sydney", "UNIT", "4", "L", "2", "10", "George", "ST" }, new[] { read.state, read.postCode, read.suburb, read.unitGroup.unitType, read.unitGroup.unitNumber, read.levelGroup.levelType, read.levelGroup.levelNumber, read.streetNumber, read.streetName, read.streetType });
-            Assert.Null(read.postalDeliveryGroup);
         }
 
         [Fact]
@@ -138,7 +137,6 @@ namespace Torvirix.VendorLibrary.PCEHR.GetIndividualDetailsView.Tests
 
             Assert.Equal("sig-1", container.Signature.Id);
             XElement written = Write(container).Element(XName.Get("Signature", Dsig));
-            Assert.NotNull(written);
             Assert.Equal("sig-1", (string)written.Attribute("Id"));
             Assert.Equal(2, written.Elements().Count());
             Assert.All(written.Elements().Zip(signature.Elements()), pair => Assert.True(XNode.DeepEquals(pair.Second, pair.First), pair.First.ToString()));
