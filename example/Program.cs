@@ -24,7 +24,8 @@ namespace Torvirix.VendorLibrary.PCEHR.GetIndividualDetailsView.Example
                 accessConditionsSpecified = true,
             };
             responseStatusType status = new responseStatusType { code = "PCEHR_SUCCESS", description = "Successful" };
-            timestampType timestamp = new timestampType { created = DateTime.UtcNow, expires = DateTime.UtcNow.AddHours(1), expiresSpecified = true };
+            DateTime now = DateTime.UtcNow;
+            timestampType timestamp = new timestampType { created = now, expires = now.AddHours(1), expiresSpecified = true };
 
             string addressXml = null;
             foreach (object value in new object[] { name, address, access, status, timestamp })
